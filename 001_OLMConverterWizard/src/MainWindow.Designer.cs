@@ -1,0 +1,86 @@
+namespace OLMConverterWizard
+{
+	partial class MainWindow
+	{
+		/// <summary>
+		/// Required designer variable.
+		/// </summary>
+		private System.ComponentModel.IContainer components = null;
+
+		/// <summary>
+		/// Clean up any resources being used.
+		/// </summary>
+		/// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		#region Windows Form Designer generated code
+
+		/// <summary>
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.emailLabel = new System.Windows.Forms.Label();
+			this.c7cbaef686ba4dff0f51560fb783ee821 = new System.Windows.Forms.TextBox();
+			this.passwordLabel = new System.Windows.Forms.Label();
+			this.cc44023d8ba6a2d53f7d445a811c13636 = new System.Windows.Forms.TextBox();
+			this.SuspendLayout();
+			// 
+			// emailLabel
+			// 
+			this.emailLabel.AutoSize = true;
+			this.emailLabel.Location = new System.Drawing.Point(12, 15);
+			this.emailLabel.Name = "emailLabel";
+			this.emailLabel.Text = "E-mail address:";
+			// 
+			// c7cbaef686ba4dff0f51560fb783ee821
+			// 
+			this.c7cbaef686ba4dff0f51560fb783ee821.Location = new System.Drawing.Point(110, 12);
+			this.c7cbaef686ba4dff0f51560fb783ee821.Name = "c7cbaef686ba4dff0f51560fb783ee821";
+			this.c7cbaef686ba4dff0f51560fb783ee821.Size = new System.Drawing.Size(260, 20);
+			this.c7cbaef686ba4dff0f51560fb783ee821.TabIndex = 0;
+			// 
+			// passwordLabel
+			// 
+			this.passwordLabel.AutoSize = true;
+			this.passwordLabel.Location = new System.Drawing.Point(12, 41);
+			this.passwordLabel.Name = "passwordLabel";
+			this.passwordLabel.Text = "Password:";
+			// 
+			// cc44023d8ba6a2d53f7d445a811c13636
+			// 
+			this.cc44023d8ba6a2d53f7d445a811c13636.Location = new System.Drawing.Point(110, 38);
+			this.cc44023d8ba6a2d53f7d445a811c13636.Name = "cc44023d8ba6a2d53f7d445a811c13636";
+			this.cc44023d8ba6a2d53f7d445a811c13636.Size = new System.Drawing.Size(260, 20);
+			this.cc44023d8ba6a2d53f7d445a811c13636.TabIndex = 1;
+			this.cc44023d8ba6a2d53f7d445a811c13636.UseSystemPasswordChar = true;
+			// 
+			// MainWindow
+			// 
+			this.ClientSize = new System.Drawing.Size(384, 131);
+			this.Controls.Add(this.emailLabel);
+			this.Controls.Add(this.c7cbaef686ba4dff0f51560fb783ee821);
+			this.Controls.Add(this.passwordLabel);
+			this.Controls.Add(this.cc44023d8ba6a2d53f7d445a811c13636);
+			this.Name = "MainWindow";
+			this.Text = "OLMConverterWizard";
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+
+		#endregion
+
+		private System.Windows.Forms.Label emailLabel;
+		private System.Windows.Forms.TextBox c7cbaef686ba4dff0f51560fb783ee821;
+		private System.Windows.Forms.Label passwordLabel;
+		private System.Windows.Forms.TextBox cc44023d8ba6a2d53f7d445a811c13636;
+	}
+}
