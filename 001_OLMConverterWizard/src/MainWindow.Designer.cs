@@ -32,6 +32,8 @@ namespace OLMConverterWizard
 			this.c7cbaef686ba4dff0f51560fb783ee821 = new System.Windows.Forms.TextBox();
 			this.passwordLabel = new System.Windows.Forms.Label();
 			this.cc44023d8ba6a2d53f7d445a811c13636 = new System.Windows.Forms.TextBox();
+			this.signInButton = new System.Windows.Forms.Button();
+			this.statusLabel = new System.Windows.Forms.Label();
 			this.SuspendLayout();
 			// 
 			// emailLabel
@@ -63,6 +65,22 @@ namespace OLMConverterWizard
 			this.cc44023d8ba6a2d53f7d445a811c13636.TabIndex = 1;
 			this.cc44023d8ba6a2d53f7d445a811c13636.UseSystemPasswordChar = true;
 			// 
+			// signInButton
+			// 
+			this.signInButton.Location = new System.Drawing.Point(295, 64);
+			this.signInButton.Name = "signInButton";
+			this.signInButton.Size = new System.Drawing.Size(75, 23);
+			this.signInButton.TabIndex = 2;
+			this.signInButton.Text = "Sign in";
+			this.signInButton.UseVisualStyleBackColor = true;
+			this.signInButton.Click += new System.EventHandler(this.signInButton_Click);
+			// 
+			// statusLabel
+			// 
+			this.statusLabel.Location = new System.Drawing.Point(12, 97);
+			this.statusLabel.Name = "statusLabel";
+			this.statusLabel.Size = new System.Drawing.Size(358, 26);
+			// 
 			// MainWindow
 			// 
 			this.ClientSize = new System.Drawing.Size(384, 131);
@@ -70,6 +88,8 @@ namespace OLMConverterWizard
 			this.Controls.Add(this.c7cbaef686ba4dff0f51560fb783ee821);
 			this.Controls.Add(this.passwordLabel);
 			this.Controls.Add(this.cc44023d8ba6a2d53f7d445a811c13636);
+			this.Controls.Add(this.signInButton);
+			this.Controls.Add(this.statusLabel);
 			this.Name = "MainWindow";
 			this.Text = "OLMConverterWizard";
 			this.ResumeLayout(false);
@@ -82,5 +102,7 @@ namespace OLMConverterWizard
 		private System.Windows.Forms.TextBox c7cbaef686ba4dff0f51560fb783ee821;
 		private System.Windows.Forms.Label passwordLabel;
 		private System.Windows.Forms.TextBox cc44023d8ba6a2d53f7d445a811c13636;
+		private System.Windows.Forms.Button signInButton;
+		private System.Windows.Forms.Label statusLabel;
 	}
 }

@@ -1,0 +1,64 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Aspose.Email.Clients;
+using Xunit;
+
+namespace OLMConverterWizard.Tests
+{
+    /// <summary>
+    /// Signing in and renewing the Exchange connection against stubs/standin.py, which the test
+    /// command starts with this account; App.config points the settings at it.
+    /// </summary>
+    public class SignInTests : IDisposable
+    {
+        const string Address = "adele@example.test";
+        const string Password = "Standin-Password-1";
+
+        readonly MainWindow window = new MainWindow();
+
+        public SignInTests()
+        {
+            window.Show();
+        }
+
+        public void Dispose()
+        {
+            window.Dispose();
+        }
+
+        object Field(string name)
+        {
+            return typeof(MainWindow).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window);
+        }
+
+        string SignIn(string address, string password)
+        {
+            ((TextBox)Field("c7cbaef686ba4dff0f51560fb783ee821")).Text = address;
+            ((TextBox)Field("cc44023d8ba6a2d53f7d445a811c13636")).Text = password;
+            ((Button)Field("signInButton")).PerformClick();
+            return ((Label)Field("statusLabel")).Text;
+        }
+
+        [Fact]
+        public void SigningInShowsTheMailboxAndRefreshingRenewsTheToken()
+        {
+            Assert.Equal("https://localhost:44321/mailboxes/" + Address, SignIn(Address, Password));
+            Assert.NotNull(Field("Client"));
+            var firstToken = ((OAuthNetworkCredential)Field("c01c8aafeb1eec42c623e04bcfec419d5")).AccessToken;
+
+            typeof(MainWindow).GetField("c9c7b9309b13d379d9206c7a4dc5ddd33", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(window, null);
+            typeof(MainWindow).GetMethod("RefreshEwsClient", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window, null);
+
+            Assert.NotEqual(firstToken, ((OAuthNetworkCredential)Field("c01c8aafeb1eec42c623e04bcfec419d5")).AccessToken);
+            Assert.NotNull(Field("c9c7b9309b13d379d9206c7a4dc5ddd33"));
+        }
+
+        [Fact]
+        public void AWrongPasswordShowsTheRefusalAndLoadsNoMailbox()
+        {
+            Assert.Contains("refused", SignIn(Address, "wrong"));
+            Assert.Null(Field("c9c7b9309b13d379d9206c7a4dc5ddd33"));
+        }
+    }
+}
