@@ -71,15 +71,13 @@ class StandIn(ThreadingHTTPServer):
         self.accounts = accounts
         self.access_tokens = {}   # token -> (address, expiry)
         self.refresh_tokens = {}  # token -> address, each good for one use
-        self.lock = threading.Lock()
 
     def issue(self, address, client_id, scope):
         now = int(time.time())
         oid = str(uuid.uuid5(uuid.NAMESPACE_URL, address))
         access, refresh = secrets.token_urlsafe(32), secrets.token_urlsafe(32)
-        with self.lock:
-            self.access_tokens[access] = (address, now + LIFETIME)
-            self.refresh_tokens[refresh] = address
+        self.access_tokens[access] = (address, now + LIFETIME)
+        self.refresh_tokens[refresh] = address
         claims = {"aud": client_id, "iss": "https://localhost:%d/%s/v2.0" % (self.server_port, TENANT),
                   "iat": now, "nbf": now, "exp": now + LIFETIME, "oid": oid, "sub": oid, "tid": TENANT,
                   "preferred_username": address, "name": address, "ver": "2.0"}
