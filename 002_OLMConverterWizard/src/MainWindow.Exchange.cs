@@ -41,7 +41,7 @@ namespace OLMConverterWizard
             {
                 error = ex.GetBaseException().Message;
             }
-            statusLabel.Text = c9c7b9309b13d379d9206c7a4dc5ddd33 != null ? c9c7b9309b13d379d9206c7a4dc5ddd33.MailboxUri : error;
+            statusLabel.Text = error ?? c9c7b9309b13d379d9206c7a4dc5ddd33.MailboxUri;
         }
     }
 }

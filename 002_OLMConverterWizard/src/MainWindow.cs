@@ -10,8 +10,8 @@ namespace OLMConverterWizard
     {
         /// <summary>
         /// Replaces the Exchange client with one built on a freshly refreshed token, then reloads
-        /// the mailbox details. Every failure is swallowed, so callers cannot tell whether the
-        /// renewal worked.
+        /// the mailbox details. A failure leaves no client and no mailbox details behind and is
+        /// passed on to the caller.
         /// </summary>
         void RefreshEwsClient()
         {
@@ -55,6 +55,10 @@ namespace OLMConverterWizard
             }
             catch
             {
+                // The old client is already disposed.
+                Client = null;
+                c9c7b9309b13d379d9206c7a4dc5ddd33 = null;
+                throw;
             }
         }
     }

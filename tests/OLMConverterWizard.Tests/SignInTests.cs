@@ -55,6 +55,19 @@ namespace OLMConverterWizard.Tests
         }
 
         [Fact]
+        public void AFailedSignInOrRenewalIsShownAndLeavesNoDeadClientOrStaleMailbox()
+        {
+            SignIn(Address, Password);
+            Assert.Contains("refused", SignIn(Address, "wrong"));
+
+            // The new sign-in holds no account, so renewing the connection fails.
+            var renewal = Assert.Throws<TargetInvocationException>(() => typeof(MainWindow).GetMethod("RefreshEwsClient", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window, null));
+            Assert.IsType<Microsoft.Identity.Client.MsalUiRequiredException>(renewal.GetBaseException());
+            Assert.Null(Field("Client"));
+            Assert.Null(Field("c9c7b9309b13d379d9206c7a4dc5ddd33"));
+        }
+
+        [Fact]
         public void AWrongPasswordShowsTheRefusalAndLoadsNoMailbox()
         {
             Assert.Contains("refused", SignIn(Address, "wrong"));
