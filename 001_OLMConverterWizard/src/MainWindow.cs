@@ -151,9 +151,8 @@ namespace OLMConverterWizard
 				}
 				else
 				{
-					// The test is <= 0, so a marker found at index 0 counts as absent. The second
-					// table applies only when the marker begins after the first character.
-					flag = (text.IndexOf(EncodedStrings.Get(26713), 0) <= 0);
+					// The second table applies only when this marker is present, at any index.
+					flag = (text.IndexOf(EncodedStrings.Get(26713), 0) < 0);
 					if (!flag)
 					{
 						// This output is the same sequence the first table deletes at line 128.
@@ -244,8 +243,7 @@ namespace OLMConverterWizard
 						text = text.Replace(EncodedStrings.Get(27586), EncodedStrings.Get(27597));
 						text = text.Replace(EncodedStrings.Get(27600), EncodedStrings.Get(27611));
 						// The output is the marker tested at line 134. Text produced here keeps
-						// qualifying for this branch on a later call, provided the marker does not
-						// land at index 0.
+						// qualifying for this branch on a later call.
 						text = text.Replace(EncodedStrings.Get(27614), EncodedStrings.Get(26713));
 						text = text.Replace(EncodedStrings.Get(27625), EncodedStrings.Get(27636));
 						text = text.Replace(EncodedStrings.Get(27639), EncodedStrings.Get(27650));

@@ -156,11 +156,10 @@ namespace OLMConverterWizard
                         text = text.Replace(((string)R.Prompts.GetValue(4025)), ((string)R.Prompts.GetValue(17279)));
                     }
                 }
-                else if (text.IndexOf(((string)R.Prompts.GetValue(26713))) > 0)
+                else if (text.IndexOf(((string)R.Prompts.GetValue(26713))) >= 0)
                 {
                     // The second chain runs only when the first markers are absent and the marker
-                    // at 26713 occurs past index 0. Because the check is "> 0", a text that begins
-                    // with that marker does not qualify.
+                    // at 26713 occurs anywhere in the text.
                     text = text.Replace(((string)R.Prompts.GetValue(26716)), ((string)R.Prompts.GetValue(26710)));
                     // Many targets in this chain reuse the replacement values of the first chain
                     // (25933, 25949 and so on). Both chains therefore write the same set of output

@@ -56,11 +56,11 @@ namespace OLMConverterWizard.Tests
         }
 
         [Fact]
-        public void SecondChainRunsOnlyWhenItsMarkerStandsAfterTheFirstCharacter()
+        public void SecondChainRunsOnlyWhenItsMarkerIsPresentEvenAtTheStart()
         {
             R.Prompts = MadeUpTable();
-            AssertCleaned("x tok26713; tok25933;", "x tok26713; tok26727;");
-            AssertCleaned("tok26713; tok26727;", "tok26713; tok26727;");
+            AssertCleaned("x tok26727;", "x tok26727;");
+            AssertCleaned("tok26713; tok25933;", "tok26713; tok26727;");
         }
 
         [Fact]
