@@ -29,9 +29,9 @@ namespace OLMConverterWizard
 		private void InitializeComponent()
 		{
 			this.emailLabel = new System.Windows.Forms.Label();
-			this.c7cbaef686ba4dff0f51560fb783ee821 = new System.Windows.Forms.TextBox();
+			this.emailTextBox = new System.Windows.Forms.TextBox();
 			this.passwordLabel = new System.Windows.Forms.Label();
-			this.cc44023d8ba6a2d53f7d445a811c13636 = new System.Windows.Forms.TextBox();
+			this.passwordTextBox = new System.Windows.Forms.TextBox();
 			this.signInButton = new System.Windows.Forms.Button();
 			this.statusLabel = new System.Windows.Forms.Label();
 			this.SuspendLayout();
@@ -43,12 +43,12 @@ namespace OLMConverterWizard
 			this.emailLabel.Name = "emailLabel";
 			this.emailLabel.Text = "E-mail address:";
 			// 
-			// c7cbaef686ba4dff0f51560fb783ee821
+			// emailTextBox
 			// 
-			this.c7cbaef686ba4dff0f51560fb783ee821.Location = new System.Drawing.Point(110, 12);
-			this.c7cbaef686ba4dff0f51560fb783ee821.Name = "c7cbaef686ba4dff0f51560fb783ee821";
-			this.c7cbaef686ba4dff0f51560fb783ee821.Size = new System.Drawing.Size(260, 20);
-			this.c7cbaef686ba4dff0f51560fb783ee821.TabIndex = 0;
+			this.emailTextBox.Location = new System.Drawing.Point(110, 12);
+			this.emailTextBox.Name = "emailTextBox";
+			this.emailTextBox.Size = new System.Drawing.Size(260, 20);
+			this.emailTextBox.TabIndex = 0;
 			// 
 			// passwordLabel
 			// 
@@ -57,13 +57,13 @@ namespace OLMConverterWizard
 			this.passwordLabel.Name = "passwordLabel";
 			this.passwordLabel.Text = "Password:";
 			// 
-			// cc44023d8ba6a2d53f7d445a811c13636
+			// passwordTextBox
 			// 
-			this.cc44023d8ba6a2d53f7d445a811c13636.Location = new System.Drawing.Point(110, 38);
-			this.cc44023d8ba6a2d53f7d445a811c13636.Name = "cc44023d8ba6a2d53f7d445a811c13636";
-			this.cc44023d8ba6a2d53f7d445a811c13636.Size = new System.Drawing.Size(260, 20);
-			this.cc44023d8ba6a2d53f7d445a811c13636.TabIndex = 1;
-			this.cc44023d8ba6a2d53f7d445a811c13636.UseSystemPasswordChar = true;
+			this.passwordTextBox.Location = new System.Drawing.Point(110, 38);
+			this.passwordTextBox.Name = "passwordTextBox";
+			this.passwordTextBox.Size = new System.Drawing.Size(260, 20);
+			this.passwordTextBox.TabIndex = 1;
+			this.passwordTextBox.UseSystemPasswordChar = true;
 			// 
 			// signInButton
 			// 
@@ -85,9 +85,9 @@ namespace OLMConverterWizard
 			// 
 			this.ClientSize = new System.Drawing.Size(384, 131);
 			this.Controls.Add(this.emailLabel);
-			this.Controls.Add(this.c7cbaef686ba4dff0f51560fb783ee821);
+			this.Controls.Add(this.emailTextBox);
 			this.Controls.Add(this.passwordLabel);
-			this.Controls.Add(this.cc44023d8ba6a2d53f7d445a811c13636);
+			this.Controls.Add(this.passwordTextBox);
 			this.Controls.Add(this.signInButton);
 			this.Controls.Add(this.statusLabel);
 			this.Name = "MainWindow";
@@ -99,9 +99,9 @@ namespace OLMConverterWizard
 		#endregion
 
 		private System.Windows.Forms.Label emailLabel;
-		private System.Windows.Forms.TextBox c7cbaef686ba4dff0f51560fb783ee821;
+		private System.Windows.Forms.TextBox emailTextBox;
 		private System.Windows.Forms.Label passwordLabel;
-		private System.Windows.Forms.TextBox cc44023d8ba6a2d53f7d445a811c13636;
+		private System.Windows.Forms.TextBox passwordTextBox;
 		private System.Windows.Forms.Button signInButton;
 		private System.Windows.Forms.Label statusLabel;
 	}

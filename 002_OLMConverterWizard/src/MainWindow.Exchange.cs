@@ -10,11 +10,10 @@ namespace OLMConverterWizard
     {
         // The Exchange connection that RefreshEwsClient renews.
         IEWSClient Client;
-        IPublicClientApplication cf4f3b782b7d5bc2e7165bb6b29ce1b0c;
-        NetworkCredential c01c8aafeb1eec42c623e04bcfec419d5;
-        // The EWS URL.
-        string cdb9f53d4b03d3f0f1d5be5d0f20f80f9;
-        ExchangeMailboxInfo c9c7b9309b13d379d9206c7a4dc5ddd33;
+        IPublicClientApplication publicClientApp;
+        NetworkCredential credential;
+        string ewsUrl;
+        ExchangeMailboxInfo mailboxInfo;
 
         public MainWindow()
         {
@@ -32,16 +31,16 @@ namespace OLMConverterWizard
             try
             {
                 string[] scopes = { "https://outlook.office.com/EWS.AccessAsUser.All" };
-                cf4f3b782b7d5bc2e7165bb6b29ce1b0c = PublicClientApplicationBuilder.Create(ConfigurationManager.AppSettings["ClientId"]).WithAuthority(ConfigurationManager.AppSettings["Authority"]).Build();
-                cdb9f53d4b03d3f0f1d5be5d0f20f80f9 = ConfigurationManager.AppSettings["EwsUrl"];
-                cf4f3b782b7d5bc2e7165bb6b29ce1b0c.AcquireTokenByUsernamePassword(scopes, c7cbaef686ba4dff0f51560fb783ee821.Text, cc44023d8ba6a2d53f7d445a811c13636.Text).ExecuteAsync().Wait();
+                publicClientApp = PublicClientApplicationBuilder.Create(ConfigurationManager.AppSettings["ClientId"]).WithAuthority(ConfigurationManager.AppSettings["Authority"]).Build();
+                ewsUrl = ConfigurationManager.AppSettings["EwsUrl"];
+                publicClientApp.AcquireTokenByUsernamePassword(scopes, emailTextBox.Text, passwordTextBox.Text).ExecuteAsync().Wait();
                 RefreshEwsClient();
             }
             catch (Exception ex)
             {
                 error = ex.GetBaseException().Message;
             }
-            statusLabel.Text = error ?? c9c7b9309b13d379d9206c7a4dc5ddd33.MailboxUri;
+            statusLabel.Text = error ?? mailboxInfo.MailboxUri;
         }
     }
 }

@@ -29,35 +29,35 @@ namespace OLMConverterWizard
 
                 string[] scopes = { "https://outlook.office.com/EWS.AccessAsUser.All" };
 
-                var accounts = ((IClientApplicationBase)cf4f3b782b7d5bc2e7165bb6b29ce1b0c).GetAccountsAsync().Result;
+                var accounts = ((IClientApplicationBase)publicClientApp).GetAccountsAsync().Result;
 
                 // Forcing a refresh skips the cached token, so a token near expiry is never
                 // reused.
-                var authResult = ((IClientApplicationBase)cf4f3b782b7d5bc2e7165bb6b29ce1b0c).AcquireTokenSilent(scopes, accounts.FirstOrDefault()).WithForceRefresh(true).ExecuteAsync().Result;
+                var authResult = ((IClientApplicationBase)publicClientApp).AcquireTokenSilent(scopes, accounts.FirstOrDefault()).WithForceRefresh(true).ExecuteAsync().Result;
                 var accessToken = authResult.AccessToken;
 
-                c01c8aafeb1eec42c623e04bcfec419d5 = new Aspose.Email.Clients.OAuthNetworkCredential(accessToken);
+                credential = new Aspose.Email.Clients.OAuthNetworkCredential(accessToken);
 
                 // Just assigned, so this is never null and the password branch is not reached
                 // here.
-                if (c01c8aafeb1eec42c623e04bcfec419d5 != null)
+                if (credential != null)
                 {
-                    Client = Aspose.Email.Clients.Exchange.WebService.EWSClient.GetEWSClient(cdb9f53d4b03d3f0f1d5be5d0f20f80f9, c01c8aafeb1eec42c623e04bcfec419d5);
+                    Client = Aspose.Email.Clients.Exchange.WebService.EWSClient.GetEWSClient(ewsUrl, credential);
                 }
                 else
                 {
-                    Client = Aspose.Email.Clients.Exchange.WebService.EWSClient.GetEWSClient(cdb9f53d4b03d3f0f1d5be5d0f20f80f9, c7cbaef686ba4dff0f51560fb783ee821.Text, cc44023d8ba6a2d53f7d445a811c13636.Text);
+                    Client = Aspose.Email.Clients.Exchange.WebService.EWSClient.GetEWSClient(ewsUrl, emailTextBox.Text, passwordTextBox.Text);
                 }
 
                 // Folder paths given to this client use "/" between levels.
                 Client.UseSlashAsFolderSeparator = true;
-                c9c7b9309b13d379d9206c7a4dc5ddd33 = Client.GetMailboxInfo(c7cbaef686ba4dff0f51560fb783ee821.Text);
+                mailboxInfo = Client.GetMailboxInfo(emailTextBox.Text);
             }
             catch
             {
                 // The old client is already disposed.
                 Client = null;
-                c9c7b9309b13d379d9206c7a4dc5ddd33 = null;
+                mailboxInfo = null;
                 throw;
             }
         }

@@ -34,8 +34,8 @@ namespace OLMConverterWizard.Tests
 
         string SignIn(string address, string password)
         {
-            ((TextBox)Field("c7cbaef686ba4dff0f51560fb783ee821")).Text = address;
-            ((TextBox)Field("cc44023d8ba6a2d53f7d445a811c13636")).Text = password;
+            ((TextBox)Field("emailTextBox")).Text = address;
+            ((TextBox)Field("passwordTextBox")).Text = password;
             ((Button)Field("signInButton")).PerformClick();
             return ((Label)Field("statusLabel")).Text;
         }
@@ -45,13 +45,13 @@ namespace OLMConverterWizard.Tests
         {
             Assert.Equal("https://localhost:44321/mailboxes/" + Address, SignIn(Address, Password));
             Assert.NotNull(Field("Client"));
-            var firstToken = ((OAuthNetworkCredential)Field("c01c8aafeb1eec42c623e04bcfec419d5")).AccessToken;
+            var firstToken = ((OAuthNetworkCredential)Field("credential")).AccessToken;
 
-            typeof(MainWindow).GetField("c9c7b9309b13d379d9206c7a4dc5ddd33", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(window, null);
+            typeof(MainWindow).GetField("mailboxInfo", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(window, null);
             typeof(MainWindow).GetMethod("RefreshEwsClient", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window, null);
 
-            Assert.NotEqual(firstToken, ((OAuthNetworkCredential)Field("c01c8aafeb1eec42c623e04bcfec419d5")).AccessToken);
-            Assert.NotNull(Field("c9c7b9309b13d379d9206c7a4dc5ddd33"));
+            Assert.NotEqual(firstToken, ((OAuthNetworkCredential)Field("credential")).AccessToken);
+            Assert.NotNull(Field("mailboxInfo"));
         }
 
         [Fact]
@@ -64,14 +64,14 @@ namespace OLMConverterWizard.Tests
             var renewal = Assert.Throws<TargetInvocationException>(() => typeof(MainWindow).GetMethod("RefreshEwsClient", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window, null));
             Assert.IsType<Microsoft.Identity.Client.MsalUiRequiredException>(renewal.GetBaseException());
             Assert.Null(Field("Client"));
-            Assert.Null(Field("c9c7b9309b13d379d9206c7a4dc5ddd33"));
+            Assert.Null(Field("mailboxInfo"));
         }
 
         [Fact]
         public void AWrongPasswordShowsTheRefusalAndLoadsNoMailbox()
         {
             Assert.Contains("refused", SignIn(Address, "wrong"));
-            Assert.Null(Field("c9c7b9309b13d379d9206c7a4dc5ddd33"));
+            Assert.Null(Field("mailboxInfo"));
         }
     }
 }
