@@ -21,7 +21,7 @@ namespace OLMConverterWizard
                 // not stop the reconnect.
                 try
                 {
-                    ((IDisposable)Client).Dispose();
+                    Client.Dispose();
                 }
                 catch
                 {
@@ -29,11 +29,11 @@ namespace OLMConverterWizard
 
                 string[] scopes = { "https://outlook.office.com/EWS.AccessAsUser.All" };
 
-                var accounts = ((IClientApplicationBase)publicClientApp).GetAccountsAsync().Result;
+                var accounts = publicClientApp.GetAccountsAsync().Result;
 
                 // Forcing a refresh skips the cached token, so a token near expiry is never
                 // reused.
-                var authResult = ((IClientApplicationBase)publicClientApp).AcquireTokenSilent(scopes, accounts.FirstOrDefault()).WithForceRefresh(true).ExecuteAsync().Result;
+                var authResult = publicClientApp.AcquireTokenSilent(scopes, accounts.FirstOrDefault()).WithForceRefresh(true).ExecuteAsync().Result;
                 var accessToken = authResult.AccessToken;
 
                 credential = new Aspose.Email.Clients.OAuthNetworkCredential(accessToken);
@@ -42,11 +42,11 @@ namespace OLMConverterWizard
                 // here.
                 if (credential != null)
                 {
-                    Client = Aspose.Email.Clients.Exchange.WebService.EWSClient.GetEWSClient(ewsUrl, credential);
+                    Client = EWSClient.GetEWSClient(ewsUrl, credential);
                 }
                 else
                 {
-                    Client = Aspose.Email.Clients.Exchange.WebService.EWSClient.GetEWSClient(ewsUrl, emailTextBox.Text, passwordTextBox.Text);
+                    Client = EWSClient.GetEWSClient(ewsUrl, emailTextBox.Text, passwordTextBox.Text);
                 }
 
                 // Folder paths given to this client use "/" between levels.
