@@ -15,28 +15,27 @@ namespace OLMConverterWizard
 		{
 			try
 			{
-				// c is true only when neither of the two case-insensitive markers occurs. Finding
-				// either one sends control to the first table, as long as the marker at line 27 is
-				// also present.
-				bool c;
-				// These two marker checks use OrdinalIgnoreCase. The checks at lines 27 and 134
+				// markerMissing is true only when neither of the two case-insensitive markers
+				// occurs. Finding either one sends control to the first table, as long as the marker
+				// 25139 is also present.
+				bool markerMissing;
+				// These two marker checks use OrdinalIgnoreCase. The checks for 25139 and 26713
 				// use the culture-sensitive overload instead, so the matching rules differ between
 				// the outer and inner tests.
 				if (text.IndexOf(EncodedStrings.Get(25107), 0, StringComparison.OrdinalIgnoreCase) < 0)
 				{
-					c = (text.IndexOf(EncodedStrings.Get(25128), 0, StringComparison.OrdinalIgnoreCase) < 0);
+					markerMissing = (text.IndexOf(EncodedStrings.Get(25128), 0, StringComparison.OrdinalIgnoreCase) < 0);
 				}
 				else
 				{
-					c = false;
+					markerMissing = false;
 				}
-				bool flag = c;
-				if (!flag)
+				if (!markerMissing)
 				{
 					// When a first-level marker is found but this one is missing, nothing is
 					// replaced at all. Control does not fall through to the second table.
-					flag = (text.IndexOf(EncodedStrings.Get(25139), 0) < 0);
-					if (!flag)
+					markerMissing = (text.IndexOf(EncodedStrings.Get(25139), 0) < 0);
+					if (!markerMissing)
 					{
 						// The steps run strictly in sequence, and each Replace sees the output of
 						// every earlier one. Reordering them can change the result whenever one
@@ -144,19 +143,19 @@ namespace OLMConverterWizard
 						text = text.Replace(EncodedStrings.Get(26669), EncodedStrings.Get(26688));
 						text = text.Replace(EncodedStrings.Get(26691), "");
 						text = text.Replace(EncodedStrings.Get(26710), "");
-						// This runs last in the first table. Its source is also the output of line
-						// 209 in the second table, but within one call only one branch ever runs.
+						// This runs last in the first table. Its source is also an output of the
+						// second table (27517), but within one call only one branch ever runs.
 						text = text.Replace(EncodedStrings.Get(4025), EncodedStrings.Get(17279));
 					}
 				}
 				else
 				{
 					// The second table applies only when this marker is present, at any index.
-					flag = (text.IndexOf(EncodedStrings.Get(26713), 0) < 0);
-					if (!flag)
+					markerMissing = (text.IndexOf(EncodedStrings.Get(26713), 0) < 0);
+					if (!markerMissing)
 					{
-						// This output is the same sequence the first table deletes at line 128.
-						// The second table produces it here and at line 167.
+						// This output is the same sequence the first table deletes (26710).
+						// The second table produces it here and again for 27046.
 						text = text.Replace(EncodedStrings.Get(26716), EncodedStrings.Get(26710));
 						text = text.Replace(EncodedStrings.Get(26727), EncodedStrings.Get(25933));
 						text = text.Replace(EncodedStrings.Get(26738), EncodedStrings.Get(25949));
@@ -210,7 +209,7 @@ namespace OLMConverterWizard
 						text = text.Replace(EncodedStrings.Get(27244), "");
 						text = text.Replace(EncodedStrings.Get(27255), "");
 						text = text.Replace(EncodedStrings.Get(27266), "");
-						// This maps to the same output as line 40 in the first table.
+						// This maps to the same output as 25299 in the first table.
 						text = text.Replace(EncodedStrings.Get(27277), EncodedStrings.Get(25312));
 						text = text.Replace(EncodedStrings.Get(27288), "");
 						text = text.Replace(EncodedStrings.Get(27299), "");
@@ -232,7 +231,7 @@ namespace OLMConverterWizard
 						text = text.Replace(EncodedStrings.Get(27478), EncodedStrings.Get(2907));
 						text = text.Replace(EncodedStrings.Get(27489), EncodedStrings.Get(27500));
 						text = text.Replace(EncodedStrings.Get(27503), EncodedStrings.Get(27514));
-						// The output here is the source sequence of line 129. Running the method
+						// The output here is the source sequence of 4025. Running the method
 						// again on this result could rewrite it further if the first branch is
 						// taken on that later call.
 						text = text.Replace(EncodedStrings.Get(27517), EncodedStrings.Get(4025));
@@ -242,15 +241,15 @@ namespace OLMConverterWizard
 						text = text.Replace(EncodedStrings.Get(27572), EncodedStrings.Get(27583));
 						text = text.Replace(EncodedStrings.Get(27586), EncodedStrings.Get(27597));
 						text = text.Replace(EncodedStrings.Get(27600), EncodedStrings.Get(27611));
-						// The output is the marker tested at line 134. Text produced here keeps
+						// The output is the marker 26713. Text produced here keeps
 						// qualifying for this branch on a later call.
 						text = text.Replace(EncodedStrings.Get(27614), EncodedStrings.Get(26713));
 						text = text.Replace(EncodedStrings.Get(27625), EncodedStrings.Get(27636));
 						text = text.Replace(EncodedStrings.Get(27639), EncodedStrings.Get(27650));
 						text = text.Replace(EncodedStrings.Get(27653), EncodedStrings.Get(23861));
-						// The output is the marker tested at line 27. After this step, a later
-						// call may take the first branch instead, as long as one of the markers at
-						// lines 16 and 18 is also present.
+						// The output is the marker 25139. After this step, a later call may
+						// take the first branch instead, as long as one of the markers 25107 and
+						// 25128 is also present.
 						text = text.Replace(EncodedStrings.Get(27664), EncodedStrings.Get(25139));
 						text = text.Replace(EncodedStrings.Get(27675), EncodedStrings.Get(23864));
 						text = text.Replace(EncodedStrings.Get(27686), EncodedStrings.Get(27697));
@@ -266,8 +265,8 @@ namespace OLMConverterWizard
 						text = text.Replace(EncodedStrings.Get(27820), EncodedStrings.Get(27831));
 						text = text.Replace(EncodedStrings.Get(27834), EncodedStrings.Get(27845));
 						text = text.Replace(EncodedStrings.Get(27848), EncodedStrings.Get(25869));
-						// This repeats the pair from line 164. Matches formed by the replacements
-						// at lines 165 through 234 are therefore caught on this second pass.
+						// This repeats the earlier pair for 27013. Matches formed by the
+						// replacements since then are therefore caught on this second pass.
 						text = text.Replace(EncodedStrings.Get(27013), EncodedStrings.Get(26378));
 						text = text.Replace(EncodedStrings.Get(27859), EncodedStrings.Get(27870));
 						text = text.Replace(EncodedStrings.Get(27873), EncodedStrings.Get(27884));
@@ -281,8 +280,8 @@ namespace OLMConverterWizard
 						text = text.Replace(EncodedStrings.Get(27985), EncodedStrings.Get(27996));
 						text = text.Replace(EncodedStrings.Get(27999), EncodedStrings.Get(26122));
 						text = text.Replace(EncodedStrings.Get(28010), EncodedStrings.Get(28021));
-						// This repeats the pair from line 226. Occurrences created by lines 227
-						// through 247 are replaced here, so the step must stay after them.
+						// This repeats the earlier pair for 27739. Occurrences created by the
+						// steps since then are replaced here, so the step must stay after them.
 						text = text.Replace(EncodedStrings.Get(27739), EncodedStrings.Get(27750));
 					}
 				}
