@@ -1,16 +1,4 @@
 using System;
-using System.Windows.Forms;
-using System.Net.Mail;
-using Aspose.Email.Storage.Pst;
-using Aspose.Email.Mapi;
-using MailBee.Pop3Mail;
-using MailBee.ImapMail;
-using System.Windows.Forms.VisualStyles;
-using Microsoft.Identity.Client;
-using MessageBox = System.Windows.Forms.MessageBox;
-using Folder = Aspose.Email.Storage.Pst.Folder;
-using Task = System.Threading.Tasks.Task;
-using Microsoft.Win32;
 
 namespace OLMConverterWizard
 {
