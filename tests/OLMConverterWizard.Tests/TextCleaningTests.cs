@@ -6,7 +6,7 @@ using Xunit;
 namespace OLMConverterWizard.Tests
 {
     /// <summary>
-    /// ReplaceSpecialCharacters (part 001) and ReplaceEncodedCharacters (part 002) are one job.
+    /// ReplaceSpecialCharacters and ReplaceEncodedCharacters are one job.
     /// Each case runs through both and expects the same result. Tokens are made up here
     /// ("tok" + id + ";") and put into the table only for the test that needs them.
     /// </summary>
